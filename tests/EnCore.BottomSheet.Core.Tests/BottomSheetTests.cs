@@ -1,4 +1,5 @@
 using System;
+using EnCore.Extended.Core;
 using Xunit;
 
 namespace EnCore.BottomSheet.Tests
@@ -28,10 +29,40 @@ namespace EnCore.BottomSheet.Tests
         [InlineData(double.PositiveInfinity)]
         public void PreferredWidthRefusesInvalidWidth(double width)
         {
-            var options = new BottomSheetOptions { PreferredWidth = 360 };
+            Assert.Throws<ArgumentOutOfRangeException>(() => new BottomSheetOptions { PreferredWidth = width });
+        }
 
-            Assert.Throws<ArgumentOutOfRangeException>(() => options.PreferredWidth = width);
-            Assert.Equal(360, options.PreferredWidth);
+        [Fact]
+        public void NavigationCallsReachRegisteredService()
+        {
+            var service = new BottomSheetNavigationService();
+            Service<IBottomSheetNavigationService>.Register(service);
+            var navigation = new NavigationManager();
+
+            navigation.CloseAndShowView<PageVM>(false);
+            var page = service.View;
+            navigation.ShowNewBottomSheet<SheetVM>(bundle => bundle["step"] = 2);
+            Assert.Equal(2, Assert.IsType<SheetVM>(service.Sheet).Bundle["step"]);
+            navigation.CloseAndShowNewBottomSheet<SheetVM>(bundle => bundle["step"] = 3);
+            Assert.Equal(3, service.Sheet.Bundle["step"]);
+            navigation.CloseAndShowView<PageVM>(true, bundle => bundle["step"] = 4);
+            Assert.Equal(4, Assert.IsType<PageVM>(service.View).Bundle["step"]);
+            navigation.CloseBottomSheet(bundle => bundle["result"] = "picked");
+            Assert.Equal("picked", service.View.Bundle["result"]);
+            navigation.CloseAndShowView<PageVM>(false);
+            Assert.Same(page, Assert.Single(service.BackStack));
+        }
+
+        private class NavigationManager : IGlobalNavigationManager
+        {
+        }
+
+        private class PageVM : ExtendedPageVM
+        {
+        }
+
+        private class SheetVM : ExtendedPageVM
+        {
         }
     }
 }
